@@ -168,7 +168,7 @@ namespace hrr_test
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(404, 286);
+			this.ClientSize = new System.Drawing.Size(404, 339);
 			this.Controls.Add(this.cmdForcedChoiceEval);
 			this.Controls.Add(this.lblCurrentModel);
 			this.Controls.Add(this.cmdPairwiseEval);
@@ -212,6 +212,7 @@ namespace hrr_test
 			cmdMatrixEval.Enabled = enable;
 			cmdOneToManyEval.Enabled = enable;
 			cmdPairwiseEval.Enabled = enable;
+			cmdForcedChoiceEval.Enabled = enable;
 		}
 
 		private void cmdTrain_Click(object sender, System.EventArgs e)

@@ -71,9 +71,9 @@ namespace hrr_test.Baseline
         public PMIModel() {}
 
         /// <summary>
-        /// Shares the trained tables with m by reference, so both models read the same counts. The
-        /// corpus path, the serialize flag and the order/context parameters are not copied, so call
-        /// Parameterize before Similarity.
+        /// Shares the trained tables with m by reference, so both models read the same counts, and
+        /// copies its corpus token and document counts. The corpus path, the serialize flag and the
+        /// order/context parameters are not copied, so call Parameterize before Similarity.
         /// </summary>
         public PMIModel(string name, PMIModel m)
         {
@@ -82,6 +82,8 @@ namespace hrr_test.Baseline
             _lexSize = m._lexSize;
             _maxDocs = m._maxDocs;
             _goListLength = m._goListLength;
+            _numDocsInCorpus = m._numDocsInCorpus;
+            _numTokensInCorpus = m._numTokensInCorpus;
 
             _wordsToIDs = m._wordsToIDs;
             _words = m._words;
@@ -339,13 +341,13 @@ namespace hrr_test.Baseline
                     else
                     {
                         // A word first seen in the corpus takes the next free ID while space
-                        // remains. Its first occurrence is not added to _FREQUENCIES, so its
-                        // counts run one low.
+                        // remains, and this first occurrence is counted in _FREQUENCIES.
                         int ct = _wordsToIDs.Count;
                         if (ct < _lexSize)
                         {
                             _wordsToIDs.Add(tk, ct);
                             _words[ct] = tk;
+                            _FREQUENCIES[ct]++;
                             GOIDs[i] = -1;
                             tokensIDs[i] = ct;
                         }
