@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using hrr_test;
 using hrr_test.Baseline;
 using hrr_test.Evaluation;
 using Xunit;
