@@ -357,10 +357,11 @@ public static double CosSim(float[] a, float[] b, double magproduct)
         {
             double sigma2 = 0;
             int size = a.Length;
+            double mean = a.Average();
 
             for (int i = 0; i < size; i++)
             {
-                sigma2 += a[i] * a[i];
+                sigma2 += (a[i] - mean) * (a[i] - mean);
             }
             return sigma2 / (size - 1);
         }

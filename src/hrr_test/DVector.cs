@@ -1,8 +1,8 @@
 namespace hrr_test
 {
 	/// <summary>
-	/// Capacity is fixed at 8 * (length / 8), and Add never grows it. For length 20 each part holds
-	/// 2, for 16 slots in total.
+	/// Each part holds length / 8 rounded up, so the vector holds at least length values. Add never
+	/// grows it: for length 20 each part holds 3, for 24 slots in total, and a 25th value throws.
 	/// </summary>
 	public class DVector
 	{
@@ -17,7 +17,7 @@ namespace hrr_test
 		public DVector(int length)
 		{ 
 			LENGTH = length;
-			EIGHTH = length / 8;
+			EIGHTH = (length + 7) / 8;
 			l1 = new double[EIGHTH]; 
 			l2 = new double[EIGHTH];
 			l3 = new double[EIGHTH];
@@ -46,8 +46,7 @@ namespace hrr_test
 		{
 			get
 			{
-				// For EIGHTH 1000, index 2500 maps to l3[500]. The getter sends any index past the
-				// seventh block to l8.
+				// For EIGHTH 1000, index 2500 maps to l3[500]. An index past the eighth block throws.
 				int whichSubArray = index / EIGHTH;
 				switch (whichSubArray)
 				{
@@ -65,8 +64,10 @@ namespace hrr_test
 						return l6[index % EIGHTH];
 					case 6:
 						return l7[index % EIGHTH];
-					default:
+					case 7:
 						return l8[index % EIGHTH];
+					default:
+						throw new System.ArgumentOutOfRangeException("index");
 				}
 			}
 			set
@@ -98,6 +99,8 @@ namespace hrr_test
 					case 7:
 						l8[index % EIGHTH] = value;
 						break;
+					default:
+						throw new System.ArgumentOutOfRangeException("index");
 				}
 			}
 		}

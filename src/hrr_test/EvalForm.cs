@@ -348,12 +348,22 @@ namespace hrr_test
             System.Windows.Forms.Application.DoEvents();
 
             string resultFilename = cdbSave.FileName;
-            tasks.TestModels(true, cmdCalculate, taskType, resultFilename, fwords, dwords, dword2, dword3, dword4, DNUM);
-
-            Cursor = Cursors.Default;
-            cmdCalculate.Text = oldButtonText;
-            cmdCalculate.Enabled = true;
-            cmdCalculate.BackColor = System.Drawing.SystemColors.Control;
+            try
+            {
+                tasks.TestModels(true, cmdCalculate, taskType, resultFilename, fwords, dwords, dword2, dword3, dword4, DNUM);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+                cmdCalculate.Text = oldButtonText;
+                cmdCalculate.Enabled = true;
+                cmdCalculate.BackColor = System.Drawing.SystemColors.Control;
+            }
 
             MessageBox.Show("Results saved successfully.", "Success",
                             MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

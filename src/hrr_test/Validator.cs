@@ -17,7 +17,8 @@ namespace hrr_test
 
                 if (item != "")     // Skip empty lines
                 {
-                    item = System.Text.RegularExpressions.Regex.Replace(item, @",\s+", ",");  // Format spaces after commas
+                    if (ignoreCommas)   // Format spaces after commas that separate items
+                        item = System.Text.RegularExpressions.Regex.Replace(item, @",\s+", ",");
                     newList.Add(item);
                 }
             }

@@ -88,5 +88,15 @@ namespace hrr_test.Tests
             Assert.Equal(Corpus.Results(Model.TaskType.SimilarityRating, items, trained), lines);
             Assert.All(Corpus.Row(lines, "cat, dog").Skip(7), column => Assert.False(double.IsNaN(double.Parse(column))));
         }
+
+        [Fact]
+        public void LoadRefusesAFileOfAnotherType()
+        {
+            string file = Path.GetTempFileName();
+            Serializer.Serialize(file, new System.Collections.ArrayList { "cat" });
+
+            PMIModel m = new PMIModel();
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Serializer.Deserialize(file, ref m));
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using hrr_test.Baseline;
 using Xunit;
 
@@ -36,6 +37,10 @@ namespace hrr_test.Tests
             // and "ran" one after each word (2 * 1/2 * 1/2).
             Assert.Equal(250000 + 0.5 + 0.5, model.Similarity("cat", "dog"), 6);
             Assert.Equal(2.5, model.Similarity("cat", "cat"), 6);
+
+            // "the" is in the lexicon but not on the go list, so it has no rows to score.
+            string[] lines = Corpus.Results(Model.TaskType.SimilarityRating, new[] { "cat,the" }, model);
+            Assert.Equal(new[] { "cat, the", "-1", "2", "2", "-1", "-1", "-1" }, Corpus.Row(lines, "cat, the").Take(7));
         }
 
         [Fact]

@@ -261,6 +261,7 @@ namespace hrr_test.Baseline
                 Application.DoEvents();
                 if (_cancelTraining)
                 {
+                    reader.Close();
                     Dispose();
                     Console.WriteLine("Training cancelled");
                     description = "";
@@ -278,6 +279,7 @@ namespace hrr_test.Baseline
                         Application.DoEvents();
                         if (_cancelTraining)
                         {
+                            reader.Close();
                             Dispose();
                             Console.WriteLine("Training cancelled");
                             description = "";
@@ -522,6 +524,7 @@ namespace hrr_test.Baseline
                 String[] parts = s.Split(' ');
                 freqMap.Add(parts[1], parts[0]);
             }
+            reader.Close();
 
             int[] freqArr = new int[_words.Length];
 
@@ -572,12 +575,13 @@ namespace hrr_test.Baseline
 
         public override double Similarity(String word1, String word2)
         {
-            // Returns -1 for an unknown word and 0 for a word never seen in training, so callers
-            // can tell these cases apart.
+            // Returns -1 for an unknown word or one outside the go list, which has no rows to score,
+            // and 0 for a word never seen in training, so callers can tell these cases apart.
             if (!_wordsToIDs.ContainsKey(word1) || !_wordsToIDs.ContainsKey(word2)) return -1;
 
             int i = _wordsToIDs[word1];
             int j = _wordsToIDs[word2];
+            if (i >= _goListLength || j >= _goListLength) return -1;
 
             if (_FREQUENCIES[i] == 0 || _FREQUENCIES[j] == 0) return 0;
 
@@ -666,6 +670,7 @@ namespace hrr_test.Baseline
 
             int i = _wordsToIDs[word1];
             int j = _wordsToIDs[word2];
+            if (i >= _goListLength || j >= _goListLength) return -1;
 
             if (_FREQUENCIES[i] == 0 || _FREQUENCIES[j] == 0) return 0;
 
@@ -691,6 +696,7 @@ namespace hrr_test.Baseline
 
             int i = _wordsToIDs[word1];
             int j = _wordsToIDs[word2];
+            if (i >= _goListLength || j >= _goListLength) return -1;
 
             if (_FREQUENCIES[i] == 0 || _FREQUENCIES[j] == 0) return 0;
 
