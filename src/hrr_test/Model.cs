@@ -21,7 +21,7 @@ namespace hrr_test
 		private double ForcedChoiceScore( string cue, int numChoices, params string[] choices)
 		{
 			double[] results = new double[ numChoices ];
-			double min = Double.MinValue;
+			double max = Double.MinValue;
 			for (int i = 0; i < numChoices; i++)
 			{
 				double currentResult = Similarity(cue, choices[i]);
@@ -34,8 +34,8 @@ namespace hrr_test
 			}
 			for (int i = 0; i < numChoices; i++)
 			{
-				if (results[i] > min) min = results[i];
-				if (results[0] != min) return 0.0;
+				if (results[i] > max) max = results[i];
+				if (results[0] != max) return 0.0;
 			}
 
 			// The count starts at 1 for the target itself. A target tied with one distractor
@@ -43,7 +43,7 @@ namespace hrr_test
 			int ties = 1;
 			for (int i = 1; i < numChoices; i++)
 			{
-				if (results[i] == min) ties++;
+				if (results[i] == max) ties++;
 			}
 
 			return 1.0 / ties;
