@@ -95,7 +95,7 @@ namespace hrr_test.Evaluation
 
                 if (i > 0)
                 {
-                    cmdCalculate.Text = "Calculating... (weight settings " + (i).ToString() + " of " + _models.Length.ToString() + ")";
+                    cmdCalculate.Text = "Calculating... (weight settings " + i.ToString() + " of " + _models.Length.ToString() + ")";
                     cmdCalculate.Invalidate();
                     Application.DoEvents();
                 }
@@ -146,13 +146,10 @@ namespace hrr_test.Evaluation
                     double P_cue = (double)freqCue[i] / numTokens;
                     double P_target = (double)freqTarget[i] / numTokens;
 
-                    double PMI_clean = Math.Log(P_cooccur / (P_cue * P_target), 2);
-                    double PMI = Math.Log(P_cooccur / (P_cue * P_target)) / (-Math.Log(P_cooccur)); if (P_cooccur == 0) PMI = -1;
-                    double PMI_norm = (PMI + 1) / 2;
+                    double PMI = Math.Log(P_cooccur / (P_cue * P_target), 2);
+                    double NPMI = Math.Log(P_cooccur / (P_cue * P_target)) / (-Math.Log(P_cooccur)); if (P_cooccur == 0) NPMI = -1;
 
                     double POC = P_cooccur / (P_cue + P_target - P_cooccur);
-
-                    string status = PMI_norm.ToString();
 
                     sw.Write(
                         "\t" + freqCue[i].ToString() + 
@@ -160,10 +157,10 @@ namespace hrr_test.Evaluation
                         "\t" + freqCue2Target[i].ToString() + 
                         "\t" + countCue2Target[i].ToString() + 
                         "\t" + countTarget2Cue[i].ToString() +
-                        "\t" + PMI_clean + 
-                        "\t" + (PMI_clean < 0 ? "0" : PMI_clean.ToString()) +
                         "\t" + PMI + 
-                        "\t" + (PMI < 0 ? "0" : PMI.ToString()) + 
+                        "\t" + (PMI < 0 ? "0" : PMI.ToString()) +
+                        "\t" + NPMI + 
+                        "\t" + (NPMI < 0 ? "0" : NPMI.ToString()) + 
                         "\t" + POC.ToString()
                         );
                     
