@@ -9,11 +9,11 @@ namespace hrr_test {
         /// Note that I'm still using the getter/setter methods here because you can't store
         /// a property in a namespace.
         /// </summary>
-        private static hrr_test.Baseline.PMIModel CURRENT_MODEL = null;
-        public static hrr_test.Baseline.PMIModel GetCurrentModel() {
+        private static PMIModel CURRENT_MODEL = null;
+        public static PMIModel GetCurrentModel() {
             return CURRENT_MODEL;
         }
-        public static void SetCurrentModel(hrr_test.Baseline.PMIModel model) {
+        public static void SetCurrentModel(PMIModel model) {
             CURRENT_MODEL = model;
             // Forces a collection right after replacement, so the previous model, no longer
             // referenced here, can be reclaimed promptly rather than lingering.

@@ -114,14 +114,14 @@ namespace hrr_test.Baseline
 
             _words = new string[_lexSize];
             
-            int _count = 0;
+            int count = 0;
             // Clamped to lexSize so the row count never exceeds the lexicon. For example, a
             // 500-word go list with lexSize 300 gives 300 rows.
             _goListLength = Math.Min(goList.Length, lexSize);
-            // Both calls share _count, so the second list continues numbering where the first
+            // Both calls share count, so the second list continues numbering where the first
             // stopped and skips words already added.
-            LoadWords(goList, ref _count, ref lexSize);
-            LoadWords(mostFreqWords, ref _count, ref lexSize);
+            LoadWords(goList, ref count, ref lexSize);
+            LoadWords(mostFreqWords, ref count, ref lexSize);
 
             // Sized by lexSize, which LoadWords receives by ref but never changes, so this matches
             // _words and covers every ID assigned later in Train.
@@ -248,10 +248,9 @@ namespace hrr_test.Baseline
             Dictionary<String, String> noSpacesToSpacesMap = new Dictionary<string, string>();
             foreach (String key in _wordsToIDs.Keys)
             {
-                string curr = key;
-                if (curr.Contains("_"))
+                if (key.Contains("_"))
                 {
-                    noSpacesToSpacesMap.Add(curr, curr.Replace("_", " "));
+                    noSpacesToSpacesMap.Add(key, key.Replace("_", " "));
                 }
             }
             StreamReader reader = new StreamReader(_corpusFile);
@@ -618,8 +617,6 @@ namespace hrr_test.Baseline
          * */
         private double DotProduct(int id1, int id2, List<SortedList<ushort, int>> g)
         {
-            ushort i = (ushort)id1;
-            ushort j = (ushort)id2;
             SortedList<ushort, int> lst1 = g[id1];
             SortedList<ushort, int> lst2 = g[id2];
 
@@ -651,7 +648,7 @@ namespace hrr_test.Baseline
                     // A key that appears in both lists was counted during training, so its
                     // frequency is above zero here.
                     double denom = _FREQUENCIES[key];
-                    dotProduct += (((double)lst1[key] / denom) * ((double)lst2[key] / denom));
+                    dotProduct += ((lst1[key] / denom) * (lst2[key] / denom));
                     // On a match only the first index moves; the next loop step then moves the
                     // second, because its key is now the smaller one.
                     lst1Index++;
@@ -720,7 +717,7 @@ namespace hrr_test.Baseline
 
         internal int GetNumDocsInCorpus()
         {
-            return this._numDocsInCorpus;
+            return _numDocsInCorpus;
         }
 
         internal int GetNumTokensInCorpus()
