@@ -91,7 +91,6 @@ namespace hrr_test
 
             double weightFixed = -1;
             double weightStart = -1, weightIncrement = -1, weightEnd = -1;
-            bool error = false;
             string weightError = "Please fill in all values for the weight(s), ensuring "+
                                  "that each is a positive number (or zero).";
 
@@ -237,14 +236,14 @@ namespace hrr_test
             int listSize = items.Length;
 
             // Sized for every mode; the extra distractor arrays stay unfilled outside forced
-            // choice, and the matrix case replaces fwords and dwords.
-            string[] fwords = new string[listSize];
-            string[] dwords = new string[listSize];
-            string[] dword2 = new string[listSize];
-            string[] dword3 = new string[listSize];
-            string[] dword4 = new string[listSize];
+            // choice, and the matrix case replaces cues and targets.
+            string[] cues = new string[listSize];
+            string[] targets = new string[listSize];
+            string[] distractors1 = new string[listSize];
+            string[] distractors2 = new string[listSize];
+            string[] distractors3 = new string[listSize];
 
-            int DNUM = 0;
+            int numChoices = 0;
             Model.TaskType taskType = Model.TaskType.SimilarityRating;
 
             switch (_evalType)
@@ -252,22 +251,22 @@ namespace hrr_test
                 case EvalType.Matrix:
                     // Row-major n-by-n pairing, including each word with itself; 3 words give 9
                     // pairs and pair (i, k) sits at i*3+k.
-                    fwords = new string[listSize * listSize];
-                    dwords = new string[listSize * listSize];
+                    cues = new string[listSize * listSize];
+                    targets = new string[listSize * listSize];
                     for (i = 0; i < listSize; i++)
                     {
                         for (int k = 0; k < listSize; k++)
                         {
-                            fwords[i * listSize + k] = items[i];
-                            dwords[i * listSize + k] = items[k];
+                            cues[i * listSize + k] = items[i];
+                            targets[i * listSize + k] = items[k];
                         }
                     }
                     break;
                 case EvalType.OneToMany:
                     for (i = 0; i < listSize; i++)
                     {
-                        fwords[i] = strArray[0];
-                        dwords[i] = items[i];
+                        cues[i] = strArray[0];
+                        targets[i] = items[i];
                     }
                     break;
                 case EvalType.Pairwise:
@@ -280,8 +279,8 @@ namespace hrr_test
                                                       "does not contain exactly two words separated by a comma.");
                             return;
                         }
-                        fwords[i] = pair[0];
-                        dwords[i] = pair[1];
+                        cues[i] = pair[0];
+                        targets[i] = pair[1];
                     }
                     break;
                 default:
@@ -316,16 +315,16 @@ namespace hrr_test
                                                       "Each line must contain the same number of distractors.");
                             return;
                         }
-                        fwords[i] = parts1[0];
-                        dwords[i] = parts1[1];
-                        dword2[i] = parts1[2];
+                        cues[i] = parts1[0];
+                        targets[i] = parts1[1];
+                        distractors1[i] = parts1[2];
                         if (parts >= 4)
-                            dword3[i] = parts1[3];
+                            distractors2[i] = parts1[3];
                         if (parts >= 5)
-                            dword4[i] = parts1[4];
+                            distractors3[i] = parts1[4];
                     }
-                    // For "cat,dog,fire" parts is 3, so DNUM is 2: the answer plus one distractor.
-                    DNUM = parts - 1;
+                    // For "cat,dog,fire" parts is 3, so numChoices is 2: the answer plus one distractor.
+                    numChoices = parts - 1;
                     taskType = Model.TaskType.MultipleChoice;
                     break;
             }
@@ -350,7 +349,7 @@ namespace hrr_test
             string resultFilename = cdbSave.FileName;
             try
             {
-                tasks.TestModels(true, cmdCalculate, taskType, resultFilename, fwords, dwords, dword2, dword3, dword4, DNUM);
+                tasks.TestModels(true, cmdCalculate, taskType, resultFilename, cues, targets, distractors1, distractors2, distractors3, numChoices);
             }
             catch (Exception ex)
             {
