@@ -71,23 +71,23 @@ namespace hrr_test
 
 		private void cmdTrain_Click(object sender, EventArgs e)
 		{
-			string _corpusFile;
-			int _maxDocs;
-			int _coocWinSize;
-			string[] _mostFreqList;
-			string[] _goList = { };
-			int _orderWinSize;
-			int _lexSize;
+			string corpusFile;
+			int maxDocs;
+			int coocWinSize;
+			string[] mostFreqList;
+			string[] goList;
+			int orderWinSize;
+			int lexSize;
 
 			// Validation shows its own message. A false result just stops here, and the form stays
 			// open with the user's inputs intact.
-			if (!ValidateEverything( out _corpusFile, out _maxDocs, out _coocWinSize, out _orderWinSize,
-									 out _lexSize, out _goList, out _mostFreqList )) return;
+			if (!ValidateEverything( out corpusFile, out maxDocs, out coocWinSize, out orderWinSize,
+									 out lexSize, out goList, out mostFreqList )) return;
 
 			string outputMessage;
 			Baseline.PMIModel model = new Baseline.PMIModel( "",
-													_corpusFile, _goList, _mostFreqList,
-													_lexSize, _maxDocs, _coocWinSize, _orderWinSize,
+													corpusFile, goList, mostFreqList,
+													lexSize, maxDocs, coocWinSize, orderWinSize,
 													true );
 			// The out message goes to the main window only on success. On failure it is dropped.
 			bool isReadyForUse = model.Train( true, out outputMessage, chkIgnoreCaseAndPunct.Checked );

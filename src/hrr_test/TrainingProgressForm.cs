@@ -6,12 +6,12 @@ namespace hrr_test
 {
     public partial class TrainingProgressForm : Form
     {
-        private PMIModel _parent;
+        private PMIModel _model;
         private bool _mandatoryClose = false;
 
-        public TrainingProgressForm( PMIModel parent)
+        public TrainingProgressForm( PMIModel model)
         {
-            _parent = parent;
+            _model = model;
             InitializeComponent();
         }
 
@@ -61,7 +61,7 @@ namespace hrr_test
 
         private void TrainingProgressForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            _parent.CancelTraining();
+            _model.CancelTraining();
         }
     }
 }
