@@ -323,7 +323,8 @@ namespace hrr_test
                         if (parts >= 5)
                             distractors3[i] = parts1[4];
                     }
-                    // For "cat,dog,fire" parts is 3, so numChoices is 2: the answer plus one distractor.
+                    // For "cat,dog,fire" parts is 3, so numChoices is 2: the answer plus one
+                    // distractor.
                     numChoices = parts - 1;
                     taskType = Model.TaskType.MultipleChoice;
                     break;
